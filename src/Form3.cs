@@ -209,16 +209,7 @@ namespace حصن_المسلم_الناطق
 			{
 				try
 				{
-					int num;
 					if (disposing && components != null)
-					{
-						num = 1;
-					}
-					else
-					{
-						num = 0;
-					}
-					if (num != 0)
 					{
 						components.Dispose();
 					}
