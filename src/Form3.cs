@@ -194,8 +194,7 @@ namespace حصن_المسلم_الناطق
 		public Form3()
 		{
 			base.Load += Form3_Load;
-			List<WeakReference> obj = __ENCList;
-			lock (obj)
+			lock (__ENCList)
 			{
 				__ENCList.Add(new WeakReference(this));
 			}
