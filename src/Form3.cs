@@ -145,17 +145,14 @@ namespace حصن_المسلم_الناطق
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = ButtonX1_Click;
-				ButtonX val = _ButtonX1;
-				if (val != null)
+				if (_ButtonX1 != null)
 				{
-					val.Click -= value2;
+					_ButtonX1.Click -= ButtonX1_Click;
 				}
 				_ButtonX1 = value;
-				val = _ButtonX1;
-				if (val != null)
+				if (_ButtonX1 != null)
 				{
-					val.Click += value2;
+					_ButtonX1.Click += ButtonX1_Click;
 				}
 			}
 		}
